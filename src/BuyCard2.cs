@@ -1,0 +1,45 @@
+using UnityEngine;
+using UnityEngine.UI;
+using TMPro;
+
+/// <summary>
+/// A fixed price of 110 coins. The button is rechecked every frame, so it enables as soon as the
+/// balance allows.
+/// </summary>
+public class BuyCard2 : MonoBehaviour
+{
+    [SerializeField] private PlayerData playerData;
+
+    void Update()
+    {
+        if (playerData.playerCoin >= 110)
+        {
+            // Listeners are cleared before one is added, so one click buys only one card.
+            GetComponent<Button>().onClick.RemoveAllListeners();
+            GetComponent<Button>().onClick.AddListener(buy);
+            GetComponent<Image>().color = new Color32(255, 255, 255, 255);
+        }
+        else
+        {
+            GetComponent<Button>().onClick.RemoveAllListeners();
+            GetComponent<Image>().color = new Color32(255, 255, 255, 120);
+        }
+
+    }
+
+    private void buy()
+    {
+        // The balance is checked again on click. For example, 110 coins becomes 0, which is still
+        // allowed, and the second card gains one copy.
+        if(playerData.playerCoin >= 110)
+        {
+            playerData.playerCoin -= 110;
+            playerData.inventoryCard2 += 1;
+        }
+        else
+        {
+            GetComponent<Button>().onClick.RemoveAllListeners();
+            GetComponent<Image>().color = new Color32(255, 255, 255, 120);
+        }
+    }
+}

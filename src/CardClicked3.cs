@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class CardClicked3 : MonoBehaviour
+{
+    /// <summary>
+    /// Clicking the card shows its information by name.
+    /// </summary>
+    void OnMouseDown()
+    {
+        if (GetComponent<BoxCollider2D>() != null)
+        {
+            DisplayCardInfo.cardName = gameObject.name;
+        }
+    }
+}
