@@ -125,9 +125,15 @@ namespace UnityEngine
             active = value;
         }
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component
         {
-            var component = new T { gameObject = this };
+            return (T)AddComponent(typeof(T));
+        }
+
+        public Component AddComponent(Type componentType)
+        {
+            var component = (Component)Activator.CreateInstance(componentType);
+            component.gameObject = this;
             components.Add(component);
             return component;
         }

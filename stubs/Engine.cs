@@ -218,7 +218,7 @@ namespace UnityEngine
         {
             obj.destroyed = true;
             var go = obj as GameObject;
-            if (go == null)
+            if (ReferenceEquals(go, null))
             {
                 return;
             }
