@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using TMPro;
 using UnityEngine;
@@ -11,12 +12,27 @@ using UnityEngine.UI;
 public static class Scenes
 {
     /// <summary>
+    /// The heroes of the card prefabs, in the order of FightingManager's cardArray: each slot's
+    /// hero is the one whose levelCard the Card reads for that slot.
+    /// </summary>
+    private static readonly string[] CardHeroes =
+    {
+        "Agus Salim", "Cut Nyak Dien", "Cut Nyak Muthia", "Imam Bonjol", "Ki Hajar Dewantara",
+        "Diponegoro", "Pattimura", "RA Kartini", "Sultan Hassanuddin", "Teuku Umar",
+    };
+
+    /// <summary>
     /// Registers a builder for each scene the scripts load. Every scene shares the one PlayerData.
     /// </summary>
     public static void Register(PlayerData playerData)
     {
         Engine.AddScene("StartPage", StartPage);
         Engine.AddScene("ChooseLevel", ChooseLevel);
+        for (int n = 1; n <= 5; n++)
+        {
+            int enemies = n;
+            Engine.AddScene("Level " + n, () => Level(enemies, playerData));
+        }
     }
 
     /// <summary>
@@ -60,6 +76,101 @@ public static class Scenes
         MakeButton("Back", canvas, chooseLevel.back);
     }
 
+    /// <summary>
+    /// A battle against the given number of enemies of damage 1.
+    /// </summary>
+    private static void Level(int enemies, PlayerData playerData)
+    {
+        Make("Main Camera").AddComponent<Camera>().gameObject.tag = "MainCamera";
+        GameObject canvas = Make("Canvas");
+        canvas.AddComponent<Canvas>();
+        Button pauseButton = MakeButton("Pause", canvas);
+        Button attackButton = MakeButton("Attack", canvas);
+        Image healthBar = MakeImage("Hero Health", canvas);
+        Image manaBar = MakeImage("Hero Mana", canvas);
+        TextMeshProUGUI manaText = MakeText("Mana", canvas);
+
+        GameObject overlay = Make("Overlay");
+        var canvas2 = overlay.AddComponent<Canvas>();
+        TextMeshProUGUI countdownText = MakeText("Countdown", overlay);
+        GameObject pauseMenu = Make("Pause Menu", overlay);
+        TextMeshProUGUI endingText = MakeText("Ending", overlay);
+        endingText.gameObject.SetActive(false);
+
+        var battlePage = Make("BattlePage").AddComponent<BattlePage>();
+        battlePage.buttonOnclick = Make("Click Sound", battlePage.gameObject).AddComponent<AudioSource>();
+        battlePage.pauseButton = pauseButton;
+        battlePage.playButton = MakeButton("Play", pauseMenu);
+        battlePage.restartButton = MakeButton("Restart", pauseMenu);
+        battlePage.closeButton = MakeButton("Close", pauseMenu);
+        battlePage.pauseMenu = pauseMenu;
+        battlePage.CountDown = countdownText.gameObject;
+        Set(battlePage, "canvas2", canvas2);
+        Set(battlePage, "countdownText", countdownText);
+
+        GameObject hero = Make("Hero", null, -7, 0);
+        hero.tag = "Player";
+        hero.AddComponent<Animator>();
+        var heroHealth = hero.AddComponent<HealthManager>();
+        Set(heroHealth, "healthBar", healthBar);
+        var heroController = hero.AddComponent<HeroController>();
+        heroController.healthManager = heroHealth;
+        Set(heroController, "ManaBar", manaBar);
+        Set(heroController, "manaText", manaText);
+        heroController.pedang = MakeEffect("Pedang", hero);
+        heroController.tameng = MakeEffect("Tameng", hero);
+        heroController.kilat = MakeEffect("Kilat", hero);
+        heroController.panah = MakeEffect("Panah", hero);
+        heroController.serangan = MakeEffect("Serangan", hero);
+        heroController.gerilya = MakeEffect("Gerilya", hero);
+        heroController.pemberontakan = MakeEffect("Pemberontakan", hero);
+        heroController.bambu = MakeEffect("Bambu", hero);
+        Set(heroController, "suaraSerang", Make("Attack Sound", hero).AddComponent<AudioSource>());
+        Set(heroController, "suaraSakit", Make("Hurt Sound", hero).AddComponent<AudioSource>());
+
+        var fightingManager = Make("FightingManager").AddComponent<FightingManager>();
+        Set(fightingManager, "playerData", playerData);
+        Set(fightingManager, "endingText", endingText);
+        Set(fightingManager, "bAttack", attackButton);
+        Set(fightingManager, "countdownText", countdownText);
+        Set(fightingManager, "canvas2", canvas2);
+        MakeButton("Back", endingText.gameObject, fightingManager.GoBack);
+        fightingManager.EnemyList = new List<GameObject>();
+        for (int i = 0; i < enemies; i++)
+        {
+            GameObject enemy = Make("Enemy " + (i + 1), null, 2 * i - (enemies - 1), 2);
+            enemy.AddComponent<Animator>();
+            enemy.AddComponent<SpriteRenderer>();
+            enemy.AddComponent<BoxCollider2D>();
+            var enemyHealth = enemy.AddComponent<HealthManager>();
+            Set(enemyHealth, "healthBar", MakeImage("Enemy " + (i + 1) + " Health", enemy));
+            var enemyFightManager = enemy.AddComponent<EnemyFightManager>();
+            enemyFightManager.healthManager = enemyHealth;
+            enemyFightManager.damage = 1;
+            fightingManager.EnemyList.Add(enemy);
+        }
+        fightingManager.cardArray = new List<GameObject>();
+        foreach (string cardHero in CardHeroes)
+        {
+            GameObject card = Make(cardHero);
+            Set(card.AddComponent<Card>(), "playerData", playerData);
+            card.AddComponent<SpriteRenderer>();
+            card.AddComponent<BoxCollider2D>();
+            Engine.MakePrefab(card);
+            fightingManager.cardArray.Add(card);
+        }
+    }
+
+    /// <summary>
+    /// One of the hero's effect animations, hidden until it plays.
+    /// </summary>
+    private static Animator MakeEffect(string name, GameObject hero)
+    {
+        var effect = Make(name, hero).AddComponent<Animator>();
+        effect.gameObject.SetActive(false);
+        return effect;
+    }
+
     private static GameObject Make(string name, GameObject parent = null, float x = 0, float y = 0)
     {
         var go = new GameObject(name);
@@ -81,6 +192,16 @@ public static class Scenes
             button.onClick.AddListener(onClick);
         }
         return button;
+    }
+
+    private static Image MakeImage(string name, GameObject parent)
+    {
+        return Make(name, parent).AddComponent<Image>();
+    }
+
+    private static TextMeshProUGUI MakeText(string name, GameObject parent)
+    {
+        return Make(name, parent).AddComponent<TextMeshProUGUI>();
     }
 
     /// <summary>

@@ -16,7 +16,13 @@ namespace UnityEngine
     {
         internal bool destroyed;
 
-        public string name { get; set; }
+        private string objectName;
+
+        public virtual string name
+        {
+            get { return objectName; }
+            set { objectName = value; }
+        }
 
         public static implicit operator bool(Object exists)
         {
@@ -199,6 +205,15 @@ namespace UnityEngine
     public class Component : Object
     {
         public GameObject gameObject { get; internal set; }
+
+        /// <summary>
+        /// The name of the GameObject.
+        /// </summary>
+        public override string name
+        {
+            get { return gameObject.name; }
+            set { gameObject.name = value; }
+        }
 
         public Transform transform
         {

@@ -11,9 +11,9 @@ namespace UnityEngine
     public static class Engine
     {
         /// <summary>
-        /// The length of one frame in unscaled seconds.
+        /// The length of one frame in unscaled seconds: 1/64, so that whole seconds add up exactly.
         /// </summary>
-        public const float FrameTime = 0.02f;
+        public const float FrameTime = 1f / 64;
 
         internal class Routine
         {
@@ -89,7 +89,7 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Runs one frame: Start on new scripts, the click, Update, coroutines, then the destroys and
+        /// Runs one frame: Start on new scripts, those their Start makes included, the click, Update, coroutines, then the destroys and
         /// the scene load asked for during the frame.
         /// </summary>
         public static void Frame()
@@ -97,9 +97,10 @@ namespace UnityEngine
             Time.deltaTime = FrameTime * Time.timeScale;
             scaledTime += Time.deltaTime;
             Awake(null);
-            foreach (MonoBehaviour script in Scripts())
+            List<MonoBehaviour> starting;
+            while ((starting = Scripts().FindAll(script => script.enabled && !script.started)).Count > 0)
             {
-                if (script.enabled && !script.started)
+                foreach (MonoBehaviour script in starting)
                 {
                     script.started = true;
                     script.Send("Start");
