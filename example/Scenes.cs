@@ -12,6 +12,16 @@ using UnityEngine.UI;
 public static class Scenes
 {
     /// <summary>
+    /// The heroes in the order of DisplayCardInfo's switch: hero N owns inventoryCardN and
+    /// levelCardN.
+    /// </summary>
+    private static readonly string[] HeroNames =
+    {
+        "Agus Salim", "Cut Nyak Muthia", "Imam Bonjol", "Pattimura", "Sultan Hassanuddin",
+        "Cut Nyak Dien", "Diponegoro", "Ki Hajar Dewantara", "RA Kartini", "Teuku Umar",
+    };
+
+    /// <summary>
     /// The heroes of the card prefabs, in the order of FightingManager's cardArray: each slot's
     /// hero is the one whose levelCard the Card reads for that slot.
     /// </summary>
@@ -33,6 +43,8 @@ public static class Scenes
             int enemies = n;
             Engine.AddScene("Level " + n, () => Level(enemies, playerData));
         }
+        Engine.AddScene("ShopPage", () => ShopPage(playerData));
+        Engine.AddScene("HeroPage", () => HeroPage(playerData));
     }
 
     /// <summary>
@@ -159,6 +171,49 @@ public static class Scenes
             Engine.MakePrefab(card);
             fightingManager.cardArray.Add(card);
         }
+    }
+
+    private static void ShopPage(PlayerData playerData)
+    {
+        GameObject canvas = Make("Canvas");
+        canvas.AddComponent<Canvas>();
+        Make("ShopPage").AddComponent<ShopPage>().BackButton = MakeButton("Back", canvas);
+        for (int n = 1; n <= 10; n++)
+        {
+            Component buyCard = MakeButton("Buy Card " + n, canvas).gameObject.AddComponent(System.Type.GetType("BuyCard" + n + ", Assembly-CSharp"));
+            Set(buyCard, "playerData", playerData);
+            if (n == 1)
+            {
+                Set(buyCard, "card1Prce", 200);
+            }
+        }
+        TextMeshProUGUI coins = MakeText("Coins", canvas);
+        Set(coins.gameObject.AddComponent<CoinAmount>(), "playerData", playerData);
+    }
+
+    /// <summary>
+    /// The hero cards in two rows, named as DisplayCardInfo's switch names them; clicking one shows
+    /// it on the panel.
+    /// </summary>
+    private static void HeroPage(PlayerData playerData)
+    {
+        GameObject canvas = Make("Canvas");
+        canvas.AddComponent<Canvas>();
+        Make("HeroPage").AddComponent<HeroPage>().BackButton = MakeButton("Back", canvas);
+        var displayCardInfo = Make("DisplayCardInfo").AddComponent<DisplayCardInfo>();
+        var heroImages = new Sprite[HeroNames.Length];
+        for (int i = 0; i < HeroNames.Length; i++)
+        {
+            heroImages[i] = new Sprite { name = HeroNames[i] };
+            GameObject card = Make(HeroNames[i], null, 2 * (i % 5) - 4, i < 5 ? -2 : -4);
+            card.AddComponent<BoxCollider2D>();
+            card.AddComponent(System.Type.GetType("CardClicked" + (i % 5 + 1) + ", Assembly-CSharp"));
+        }
+        Set(displayCardInfo, "heroImages", heroImages);
+        Set(displayCardInfo, "stock", MakeText("Stock", canvas).gameObject);
+        Set(displayCardInfo, "photoFrame", MakeImage("Photo Frame", canvas).gameObject);
+        Set(displayCardInfo, "playerData", playerData);
+        Set(displayCardInfo, "buttonUpgrade", MakeButton("Upgrade", canvas));
     }
 
     /// <summary>

@@ -84,36 +84,36 @@ public class DisplayCardInfo : MonoBehaviour
             case "Cut Nyak Dien" :
                 idCard = 6;
                 photoFrame.GetComponent<Image>().sprite = heroImages[5];
-                cardLevel = playerData.levelCard5;
-                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard5.ToString() + "/"
+                cardLevel = playerData.levelCard6;
+                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard6.ToString() + "/"
                     + cardLevel.ToString());
                 break;
             case "Diponegoro" :
                 idCard = 7;
                 photoFrame.GetComponent<Image>().sprite = heroImages[6];
-                cardLevel = playerData.levelCard6;
-                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard6.ToString() + "/"
+                cardLevel = playerData.levelCard7;
+                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard7.ToString() + "/"
                     + cardLevel.ToString());
                 break;
             case "Ki Hajar Dewantara" :
                 idCard = 8;
                 photoFrame.GetComponent<Image>().sprite = heroImages[7];
-                cardLevel = playerData.levelCard7;
-                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard7.ToString() + "/"
+                cardLevel = playerData.levelCard8;
+                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard8.ToString() + "/"
                     + cardLevel.ToString());
                 break;
             case "RA Kartini" :
                 idCard = 9;
                 photoFrame.GetComponent<Image>().sprite = heroImages[8];
-                cardLevel = playerData.levelCard8;
-                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard8.ToString() + "/"
+                cardLevel = playerData.levelCard9;
+                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard9.ToString() + "/"
                     + cardLevel.ToString());
                 break;
             case "Teuku Umar" :
                 idCard = 10;
                 photoFrame.GetComponent<Image>().sprite = heroImages[9];
-                cardLevel = playerData.levelCard9;
-                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard9.ToString() + "/"
+                cardLevel = playerData.levelCard10;
+                stock.GetComponent<TextMeshProUGUI>().SetText(playerData.inventoryCard10.ToString() + "/"
                     + cardLevel.ToString());
                 break; 
             // The first card is the fallback, so the panel never stays blank.

@@ -14,39 +14,6 @@ public class BattleTests
         get { return Program.Find("Hero").GetComponent<HeroController>(); }
     }
 
-    private static List<Card> Hand()
-    {
-        return Engine.Objects.Select(go => go.GetComponent<Card>()).Where(card => card != null).ToList();
-    }
-
-    private static Image Bar(string name)
-    {
-        return Program.Find(name).GetComponent<Image>();
-    }
-
-    /// <summary>
-    /// Plays a card on an enemy and waits for the enemy's strike back.
-    /// </summary>
-    private static void Turn(Card card, string enemy)
-    {
-        Game.Click(card.name);
-        Game.Click(enemy);
-        Game.Click("Attack");
-        Engine.Run(5);
-    }
-
-    /// <summary>
-    /// Deals the card of that slot into the hand, as FightingManager.SpawnCard does, right of the
-    /// places the hand is dealt to.
-    /// </summary>
-    private static Card Deal(int slot)
-    {
-        GameObject card = Object.Instantiate(FightingManager.cardArrayStatic[slot], new Vector2(6 + 1.5f * slot, -3.6f), Quaternion.identity);
-        card.GetComponent<Card>().no = slot;
-        Engine.Frame();
-        return card.GetComponent<Card>();
-    }
-
     [Fact]
     public void OverlayCountsDownThenPausesPlaysRestartsAndCloses()
     {
@@ -80,10 +47,10 @@ public class BattleTests
         Game.Click("Play");
         Game.Click("Level 1");
         Engine.Run(4);
-        Assert.Equal(4, Hand().Count);
-        Assert.All(Hand(), card => Assert.Equal(-3.6f, card.transform.position.y));
+        Assert.Equal(4, Game.Hand().Count);
+        Assert.All(Game.Hand(), card => Assert.Equal(-3.6f, card.transform.position.y));
 
-        Card played = Hand()[0];
+        Card played = Game.Hand()[0];
         Vector3 place = played.transform.position;
         float cost = played.manaUsed;
         Game.Click(played.name);
@@ -92,19 +59,16 @@ public class BattleTests
         Game.Click("Attack");
         Assert.Contains("animation Hero: attack", Engine.Happened);
         Engine.Run(1.4f);
-        Assert.Equal(1, Bar("Enemy 1 Health").fillAmount);
+        Assert.Equal(1, Game.Bar("Enemy 1 Health").fillAmount);
         Engine.Run(0.2f);
-        Assert.Equal(1 - FightingManager.damageDealt, Bar("Enemy 1 Health").fillAmount, 5);
+        Assert.Equal(1 - FightingManager.damageDealt, Game.Bar("Enemy 1 Health").fillAmount, 5);
         Assert.Equal(1 - cost, Hero.currentMana, 5);
         Assert.True(played == null);
-        Assert.Contains(Hand(), card => card.transform.position.x == place.x && card.transform.position.y == place.y);
+        Assert.Contains(Game.Hand(), card => card.transform.position.x == place.x && card.transform.position.y == place.y);
         Engine.Run(3);
-        Assert.Equal(1 - FightingManager.damageDodged / 10, Bar("Hero Health").fillAmount, 5);
+        Assert.Equal(1 - FightingManager.damageDodged / 10, Game.Bar("Hero Health").fillAmount, 5);
 
-        for (int turn = 0; turn < 20 && Program.Find("Ending") == null; turn++)
-        {
-            Turn(Hand().First(card => card.isHeroManaEnough), "Enemy 1");
-        }
+        Game.PlayOut("Enemy 1");
         Assert.Equal("Congratulations!", Game.Text("Ending"));
         Assert.Null(Program.Find("Enemy 1"));
         Assert.Equal(400, playerData.playerCoin);
@@ -131,7 +95,7 @@ public class BattleTests
         for (int slot = 0; slot < 10; slot++)
         {
             FightingManager.isCardClicked = false;
-            Deal(slot).activateSkill();
+            Game.Deal(slot).activateSkill();
             Assert.Equal(slot, FightingManager.cardNo);
             Assert.Equal(expected[slot].damage / 10, FightingManager.damageDealt, 5);
             Assert.Equal(expected[slot].dodged, FightingManager.damageDodged, 5);
@@ -145,35 +109,35 @@ public class BattleTests
         PlayerData playerData = Scenes.NewPlayerData();
         playerData.levelCard8 = 2;
         Game.Start("Level 1", playerData);
-        Turn(Deal(4), "Enemy 1");
+        Game.Turn(Game.Deal(4), "Enemy 1");
         Assert.Contains("animation Tameng: skill", Engine.Happened);
-        Assert.Equal(1, Bar("Enemy 1 Health").fillAmount);
-        Assert.Equal(1 - 0.25f / 10, Bar("Hero Health").fillAmount, 5);
+        Assert.Equal(1, Game.Bar("Enemy 1 Health").fillAmount);
+        Assert.Equal(1 - 0.25f / 10, Game.Bar("Hero Health").fillAmount, 5);
 
-        Turn(Deal(7), "Enemy 1");
-        Assert.Equal(1 - 0.25f / 10, Bar("Hero Health").fillAmount, 5);
+        Game.Turn(Game.Deal(7), "Enemy 1");
+        Assert.Equal(1 - 0.25f / 10, Game.Bar("Hero Health").fillAmount, 5);
     }
 
     [Fact]
     public void TheHeroLosesWhenDeadOrWhenTheCheapestCardInHandCostsMoreThanTheManaLeft()
     {
         Game.Start("Level 1");
-        Bar("Hero Health").fillAmount = 0.05f;
-        Turn(Hand().First(card => card.no != 4 && card.no != 7), "Enemy 1");
+        Game.Bar("Hero Health").fillAmount = 0.05f;
+        Game.Turn(Game.Hand().First(card => card.no != 4 && card.no != 7), "Enemy 1");
         Assert.Equal("You lose!", Game.Text("Ending"));
         Assert.Equal(0, Time.timeScale);
         Game.Click("Back");
         Assert.Equal("StartPage", Engine.SceneName);
 
         Game.Start("Level 1");
-        Card cheapest = Hand().OrderBy(card => card.manaUsed).First();
+        Card cheapest = Game.Hand().OrderBy(card => card.manaUsed).First();
         Hero.currentMana = cheapest.manaUsed + 0.01f;
         Engine.Frame();
-        Card dimmed = Hand().First(card => card.manaUsed > Hero.currentMana);
+        Card dimmed = Game.Hand().First(card => card.manaUsed > Hero.currentMana);
         Assert.Equal(100, dimmed.GetComponent<SpriteRenderer>().color.a);
         Game.Click(dimmed.name);
         Assert.True(FightingManager.selectedCard == null);
-        Turn(cheapest, "Enemy 1");
+        Game.Turn(cheapest, "Enemy 1");
         Assert.Equal("Run out of mana! You lose!", Game.Text("Ending"));
         Game.Click("Back");
         Assert.Equal("StartPage", Engine.SceneName);
@@ -183,14 +147,14 @@ public class BattleTests
     public void ADeadEnemyLeavesTheFightWhileOthersRemain()
     {
         Game.Start("Level 2");
-        Bar("Enemy 1 Health").fillAmount = 0.01f;
-        Turn(Hand().First(card => card.no != 4 && card.no != 7), "Enemy 1");
+        Game.Bar("Enemy 1 Health").fillAmount = 0.01f;
+        Game.Turn(Game.Hand().First(card => card.no != 4 && card.no != 7), "Enemy 1");
         Assert.Null(Program.Find("Enemy 1"));
         Assert.Contains("animation Enemy 2: activeSkillAnimation", Engine.Happened);
-        Assert.Equal(0.9f, Bar("Hero Health").fillAmount, 5);
+        Assert.Equal(0.9f, Game.Bar("Hero Health").fillAmount, 5);
         Assert.Null(Program.Find("Ending"));
 
-        Turn(Hand().First(card => card.no != 4 && card.no != 7), "Enemy 2");
-        Assert.True(Bar("Enemy 2 Health").fillAmount < 1);
+        Game.Turn(Game.Hand().First(card => card.no != 4 && card.no != 7), "Enemy 2");
+        Assert.True(Game.Bar("Enemy 2 Health").fillAmount < 1);
     }
 }
