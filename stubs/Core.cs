@@ -166,13 +166,9 @@ namespace UnityEngine
                 return default(T);
             }
             T found = GetComponent<T>();
-            foreach (Transform child in transform.children)
+            for (int i = 0; found == null && i < transform.children.Count; i++)
             {
-                if (found != null)
-                {
-                    break;
-                }
-                found = child.gameObject.GetComponentInChildren<T>();
+                found = transform.children[i].gameObject.GetComponentInChildren<T>();
             }
             return found;
         }
@@ -270,16 +266,6 @@ namespace UnityEngine
                 parentTransform = value;
                 parentTransform?.children.Add(this);
             }
-        }
-
-        public int childCount
-        {
-            get { return children.Count; }
-        }
-
-        public Transform GetChild(int index)
-        {
-            return children[index];
         }
 
         internal bool IsUnder(Transform root)

@@ -13,7 +13,7 @@ namespace UnityEngine
         /// <summary>
         /// The length of one frame in unscaled seconds: 1/64, so that whole seconds add up exactly.
         /// </summary>
-        public const float FrameTime = 1f / 64;
+        private const float FrameTime = 1f / 64;
 
         internal class Routine
         {
@@ -89,8 +89,8 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Runs one frame: Start on new scripts, those their Start makes included, the click, Update, coroutines, then the destroys and
-        /// the scene load asked for during the frame.
+        /// Runs one frame: Start on new scripts (those that a Start makes included), the click,
+        /// Update, coroutines, then the destroys and the scene load asked for during the frame.
         /// </summary>
         public static void Frame()
         {
@@ -179,7 +179,7 @@ namespace UnityEngine
             var scripts = new List<MonoBehaviour>();
             foreach (GameObject go in scene.ToArray())
             {
-                if (go.activeInHierarchy && !go.destroyed)
+                if (go.activeInHierarchy)
                 {
                     foreach (Component component in go.components.ToArray())
                     {
@@ -215,24 +215,26 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>
+        /// Destroys an object now; a GameObject leaves the scene with its children and components.
+        /// </summary>
         private static void Drop(Object obj)
         {
-            obj.destroyed = true;
             var go = obj as GameObject;
-            if (ReferenceEquals(go, null))
+            if (!ReferenceEquals(go, null))
             {
-                return;
+                scene.Remove(go);
+                go.transform.parent = null;
+                foreach (Transform child in go.transform.children.ToArray())
+                {
+                    Drop(child.gameObject);
+                }
+                foreach (Component component in go.components)
+                {
+                    component.destroyed = true;
+                }
             }
-            scene.Remove(go);
-            go.transform.parent = null;
-            foreach (Component component in go.components)
-            {
-                component.destroyed = true;
-            }
-            foreach (Transform child in go.transform.children.ToArray())
-            {
-                Drop(child.gameObject);
-            }
+            obj.destroyed = true;
         }
 
         /// <summary>
