@@ -19,7 +19,8 @@ public class BattlePage : MonoBehaviour
     [SerializeField] private TextMeshProUGUI countdownText;
 
     /// <summary>
-    /// Resets timeScale to 1, because the end-of-battle screen leaves it at 0 across scene loads.
+    /// Resets timeScale to 1, because Restart on the end-of-battle screen leaves it at 0 across the
+    /// reload.
     /// </summary>
     void Start()
     {
@@ -77,6 +78,7 @@ public class BattlePage : MonoBehaviour
     void CloseScene()
     {
         buttonOnclick.Play();
+        Time.timeScale = 1;
         SceneManager.LoadScene("StartPage");
     }
 }

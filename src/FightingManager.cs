@@ -232,7 +232,7 @@ public class FightingManager : MonoBehaviour
         int random;
         do
         {
-            random = Random.Range(0, spawnedCards.Count);
+            random = Random.Range(0, cardArrayStatic.Count);
         } while (!spawnedCards.Contains(cardArrayStatic[random]));
 
 
@@ -247,6 +247,7 @@ public class FightingManager : MonoBehaviour
     public void GoBack()
     {
         // For buttons that land on onclick so it can go back to a previous scene
+        Time.timeScale = 1;
         SceneManager.LoadScene("StartPage");
     }
 

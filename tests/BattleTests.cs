@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -126,6 +127,7 @@ public class BattleTests
         Assert.Equal(0, Time.timeScale);
         Game.Click("Back");
         Assert.Equal("StartPage", Engine.SceneName);
+        Assert.Equal(1, Time.timeScale);
 
         Game.Start("Level 1");
         Card cheapest = Game.Hand().OrderBy(card => card.manaUsed).First();
@@ -137,8 +139,25 @@ public class BattleTests
         Assert.True(FightingManager.selectedCard == null);
         Game.Turn(cheapest, "Enemy 1");
         Assert.Equal("Run out of mana! You lose!", Game.Text("Ending"));
-        Game.Click("Back");
+        Game.Click("Pause");
+        Game.Click("Close");
         Assert.Equal("StartPage", Engine.SceneName);
+        Assert.Equal(1, Time.timeScale);
+    }
+
+    [Fact]
+    public void ReplacementsAreDrawnFromEveryCardLeftInThePool()
+    {
+        Game.Start("Level 1");
+        var dealt = new HashSet<int>();
+        for (int turn = 0; turn < 40; turn++)
+        {
+            FightingManager.isCardClicked = false;
+            Game.Hand()[0].activateSkill();
+            Engine.Frame();
+            dealt.UnionWith(Game.Hand().Select(card => card.no));
+        }
+        Assert.Equal(10, dealt.Count);
     }
 
     [Fact]
