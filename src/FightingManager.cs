@@ -90,11 +90,12 @@ public class FightingManager : MonoBehaviour
         if (isPlaying)
         {
             getIndexOfEnemySelected();
-            // Adds a listener every frame while a selection exists. The else branch clears them
-            // whenever the selection is incomplete.
+            // Keeps one listener while a selection exists: it is removed before it is added again
+            // each frame. The else branch clears them whenever the selection is incomplete.
             if (selectedCard != null && selectedEnemy != null && isHeroTurn)
             {
                 CardClicked();
+                bAttack.onClick.RemoveListener(ButtonAttackPressed);
                 bAttack.onClick.AddListener(ButtonAttackPressed);
             }
             else
