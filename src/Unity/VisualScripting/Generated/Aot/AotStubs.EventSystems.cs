@@ -28,9 +28,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // exist in the build; it must match the operator's signature exactly, here two
             // UnityEngine.Object operands and a bool result, or the preserved instantiation will
             // not be the one a visual script asks for.
-            var staticFunctionInvoker1_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_1).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_1).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // Two type arguments, one operand and the bool result, match the conversion's
             // signature; swapping in the three-argument form would preserve the wrong
             // instantiation.
-            var staticFunctionInvoker1_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_2).Invoke(null, x);
-        ((InvokerBase)staticFunctionInvoker1_2).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
 
         }
         
@@ -64,9 +64,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // With both operands null this compares two missing objects, but the result is never
             // read; the line exists for the operator reference.
             System.Boolean n = x == y;
-            var staticFunctionInvoker1_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_3).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_3).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -79,9 +79,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x != y;
-            var staticFunctionInvoker1_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_4).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_4).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit() {
             UnityEngine.Object x = default(UnityEngine.Object);
             System.Boolean n = (System.Boolean)x;
-            var staticFunctionInvoker1_5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_5).Invoke(null, x);
-        ((InvokerBase)staticFunctionInvoker1_5).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
 
         }
         
@@ -104,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x == y;
-            var staticFunctionInvoker1_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_6).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_6).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x != y;
-            var staticFunctionInvoker1_7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_7).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_7).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -129,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit() {
             UnityEngine.Object x = default(UnityEngine.Object);
             System.Boolean n = (System.Boolean)x;
-            var staticFunctionInvoker1_8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_8).Invoke(null, x);
-        ((InvokerBase)staticFunctionInvoker1_8).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
 
         }
         
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x == y;
-            var staticFunctionInvoker1_9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_9).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_9).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x != y;
-            var staticFunctionInvoker1_10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_10).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_10).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -164,9 +164,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit() {
             UnityEngine.Object x = default(UnityEngine.Object);
             System.Boolean n = (System.Boolean)x;
-            var staticFunctionInvoker1_11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_11).Invoke(null, x);
-        ((InvokerBase)staticFunctionInvoker1_11).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
 
         }
         
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x == y;
-            var staticFunctionInvoker1_12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_12).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_12).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x != y;
-            var staticFunctionInvoker1_13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_13).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_13).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -199,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit() {
             UnityEngine.Object x = default(UnityEngine.Object);
             System.Boolean n = (System.Boolean)x;
-            var staticFunctionInvoker1_14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_14).Invoke(null, x);
-        ((InvokerBase)staticFunctionInvoker1_14).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
 
         }
         
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x == y;
-            var staticFunctionInvoker1_15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_15).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_15).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x != y;
-            var staticFunctionInvoker1_16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_16).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_16).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -234,9 +234,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit() {
             UnityEngine.Object x = default(UnityEngine.Object);
             System.Boolean n = (System.Boolean)x;
-            var staticFunctionInvoker1_17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_17).Invoke(null, x);
-        ((InvokerBase)staticFunctionInvoker1_17).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
 
         }
         
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x == y;
-            var staticFunctionInvoker1_18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_18).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_18).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x != y;
-            var staticFunctionInvoker1_19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_19).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_19).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit() {
             UnityEngine.Object x = default(UnityEngine.Object);
             System.Boolean n = (System.Boolean)x;
-            var staticFunctionInvoker1_20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_20).Invoke(null, x);
-        ((InvokerBase)staticFunctionInvoker1_20).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
 
         }
         
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x == y;
-            var staticFunctionInvoker1_21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_21).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_21).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
         
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             System.Boolean n = x != y;
-            var staticFunctionInvoker1_22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                    ((InvokerBase)staticFunctionInvoker1_22).Invoke(null, x, y);
-        ((InvokerBase)staticFunctionInvoker1_22).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
 
         }
     }
