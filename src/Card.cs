@@ -142,7 +142,7 @@ public class Card : MonoBehaviour
             // List.Remove drops only one matching entry, so other cards with the same cost stay
             // counted.
             FightingManager.minManaCost.Remove(manaUsed);
-            FightingManager.spawnedCards.Add(FightingManager.cardArrayStatic[no]);
+            FightingManager.drawPool.Add(FightingManager.cardArrayStatic[no]);
 
             Destroy(gameObject);
             FightingManager.SpawnCard(posX, posY);

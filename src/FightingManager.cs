@@ -15,11 +15,11 @@ public class FightingManager : MonoBehaviour
     public static GameObject selectedCard;
     /// <summary>
     /// These values are static, so they survive a scene reload. Awake resets the X position and the
-    /// spawned list before Start deals the cards.
+    /// draw pool before Start deals the cards.
     /// </summary>
     private static float currentYPosition = -3.6f;
     private static float currentXPosition = -3.55f;
-    public static List<GameObject> spawnedCards = new List<GameObject>();
+    public static List<GameObject> drawPool = new List<GameObject>();
     public static List<GameObject> cardArrayStatic = new List<GameObject>();
     private float countdownTimer = 3f;
     int rand = 0;
@@ -45,7 +45,7 @@ public class FightingManager : MonoBehaviour
     void Awake()
     {
         currentXPosition = -3.55f;
-        spawnedCards.Clear();
+        drawPool.Clear();
     }
     void Start()
     {
@@ -63,7 +63,7 @@ public class FightingManager : MonoBehaviour
         cardArrayStatic = cardArray;
         for (int i = 0; i < cardArrayStatic.Count; i++)
         {
-            spawnedCards.Add(cardArrayStatic[i]);
+            drawPool.Add(cardArrayStatic[i]);
         }
         // Deals the opening hand of four cards.
         for (int i = 0; i < 4; i++)
@@ -89,7 +89,7 @@ public class FightingManager : MonoBehaviour
     {
         if (isPlaying)
         {
-            getIndexOfEnemySelected();
+            SelectClickedEnemy();
             // Keeps one listener while a selection exists: it is removed before it is added again
             // each frame. The else branch clears them whenever the selection is incomplete.
             if (selectedCard != null && selectedEnemy != null && isHeroTurn)
@@ -175,7 +175,7 @@ public class FightingManager : MonoBehaviour
     /// selects it. The other enemies are reset to white only when the hit object is one of the
     /// enemies.
     /// </summary>
-    public void getIndexOfEnemySelected()
+    public void SelectClickedEnemy()
     {
 
         if (Input.GetMouseButtonDown(0) && isHeroTurn)
@@ -234,15 +234,14 @@ public class FightingManager : MonoBehaviour
         do
         {
             random = Random.Range(0, cardArrayStatic.Count);
-        } while (!spawnedCards.Contains(cardArrayStatic[random]));
+        } while (!drawPool.Contains(cardArrayStatic[random]));
 
 
         Vector3 newCardPos = new Vector2(positionX, positionY);
-        int index = spawnedCards.IndexOf(cardArrayStatic[random]);
-        GameObject card = Instantiate(spawnedCards[index], newCardPos, Quaternion.identity);
+        GameObject card = Instantiate(cardArrayStatic[random], newCardPos, Quaternion.identity);
         // The card's number is its index in cardArrayStatic, which Card uses to choose its stats.
         card.GetComponent<Card>().no = random;
-        spawnedCards.Remove(cardArrayStatic[random]);
+        drawPool.Remove(cardArrayStatic[random]);
         currentXPosition += 2.53f;
     }
     public void GoBack()
