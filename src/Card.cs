@@ -54,7 +54,7 @@ public class Card : MonoBehaviour
                 damage = 0;
                 // Each level halves the incoming damage. Level 2 gives 0.5^2 = 0.25, so the enemy
                 // hit is quartered.
-                damageDodged = (float)Mathf.Pow(0.5f, playerData.levelCard8);
+                damageDodged = Mathf.Pow(0.5f, playerData.levelCard8);
                 manaUsed = 0.1f;
                 break;
             case 5:

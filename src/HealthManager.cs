@@ -32,7 +32,7 @@ public class HealthManager : MonoBehaviour
     private void UpdateHealthText()
     {
         // Converts the fill to a percentage. For example, a fill of 0.46 shows as 46.
-        float percentage = (healthBar.fillAmount / 1) * 100;
+        float percentage = healthBar.fillAmount * 100;
         if (healthText != null)
         {
             healthText.SetText(percentage.ToString(), true);
