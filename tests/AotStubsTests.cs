@@ -5,7 +5,7 @@ using UnityEngine.Scripting;
 using Xunit;
 
 /// <summary>
-/// J8: the generated AOT stubs compile into the game's assembly and each runs.
+/// The generated AOT stubs compile into the game's assembly and each runs.
 /// </summary>
 public class AotStubsTests
 {

@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// J3 and J4: the battle overlay and the battle, then the rules the battle rests on.
+/// The battle overlay and the battle, then the rules the battle rests on.
 /// </summary>
 public class BattleTests
 {

@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// J1 and J2: the start page and the level choice.
+/// The start page and the level choice.
 /// </summary>
 public class MenuTests
 {

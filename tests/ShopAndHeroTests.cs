@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// J5, J6 and J7: the shop, the hero page and the PlayerData they share with the battles, then
+/// The shop, the hero page and the PlayerData they share with the battles, then
 /// the rules they rest on.
 /// </summary>
 public class ShopAndHeroTests
